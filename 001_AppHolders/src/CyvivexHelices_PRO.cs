@@ -1,0 +1,27 @@
+namespace App.Holders
+{
+    /// <summary>
+    /// Explicit values keep stored or persisted choices stable if members are reordered.
+    /// </summary>
+    public enum ModeKindOne
+    {
+        ModeOneFirst = 0,
+        ModeOneSecond = 1,
+        ModeOneThird = 2
+    }
+
+    public enum ModeKindTwo
+    {
+        ModeTwoFirst = 0,
+        ModeTwoSecond = 1
+    }
+
+    /// <summary>
+    /// Trailing comma after the last member is legal C#.
+    /// </summary>
+    public enum ModeKindThree
+    {
+        ModeThreeFirst = 0,
+        ModeThreeSecond = 1,
+    }
+}
