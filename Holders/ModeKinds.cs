@@ -16,9 +16,6 @@ namespace App.Holders
         ModeTwoSecond = 1
     }
 
-    /// <summary>
-    /// Trailing comma after the last member is legal C#.
-    /// </summary>
     public enum ModeKindThree
     {
         ModeThreeFirst = 0,
